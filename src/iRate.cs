@@ -19,6 +19,7 @@ public class iRate {
 	private static readonly string kRatePoped = "kRatePoped";
 
 	public static void Init() {
+		_initRate();
 	}
 
 
@@ -32,13 +33,16 @@ public class iRate {
 		}
 		// PlayerPrefs may hold this until PlayerPrefs.Save or a normal quit.
 		PlayerPrefs.SetInt(kRatePoped,1);
+		_doRate();
 
 	}
 
 	public static void SetAPPStoreID(int sID){
+		_setAPPStoreID(sID);
 	}
 
 	public static void SetAPPBundleID(string pStr){
+		_setAPPBundleID(pStr);
 	}
 
 }
